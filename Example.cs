@@ -1,10 +1,9 @@
-using System.Collections.Generic;
 using UnityEngine;
 
 // Does the engine's part: lays out the objects, sends them their messages and raises the camera.
 static class Example {
 	static void Send (string message) {
-		foreach (GameObject o in new List<GameObject> (GameObject.scene))
+		foreach (GameObject o in GameObject.scene.ToArray ())
 			o.SendMessage (message);
 	}
 

@@ -89,8 +89,9 @@ namespace UnityEngine {
 	}
 
 	// With no Java here, a call to the Android ad plugin is only logged.
-	public class AndroidJavaObject {
+	public class AndroidJavaObject : IDisposable {
 		public AndroidJavaObject (string className) {}
+		public void Dispose () {}
 		public void CallStatic (string methodName) { Debug.Log (methodName); }
 	}
 }

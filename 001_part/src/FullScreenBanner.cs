@@ -17,8 +17,8 @@ public class FullScreenBanner : MonoBehaviour {
 	
 	public void Show() {
 		try {
-			AndroidJavaObject jo = new AndroidJavaObject("com.am.unity.Events");
-			jo.CallStatic("showInterstitial");
+			using (AndroidJavaObject jo = new AndroidJavaObject("com.am.unity.Events"))
+				jo.CallStatic("showInterstitial");
 			msg = "Success!";
 		} catch (Exception e) {
 			// Any failure, such as running off Android, is caught and stored instead of stopping
