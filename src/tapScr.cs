@@ -14,7 +14,7 @@ public class tapScr : MonoBehaviour {
 	
 	void OnMouseDown(){
 		GameObject.Find ("VzletSnd").audio.Play ();
-		GameObject.Find ("Nyasha").rigidbody2D.AddForce((Vector2)new Vector3(0, 1500, 0));
+		GameObject.Find ("Nyasha").rigidbody2D.AddForce(new Vector3(0, 1500, 0));
 		GameObject.Find ("Nyasha").rigidbody2D.gravityScale = 1.3f;
 		// Removing the prompt means a second tap can't launch again.
 		Destroy (gameObject);
